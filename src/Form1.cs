@@ -23,10 +23,9 @@ namespace timer
                 int minutes = string.IsNullOrWhiteSpace(txtM.Text) ? 0 : int.Parse(txtM.Text);
                 int seconds = string.IsNullOrWhiteSpace(txtS.Text) ? 0 : int.Parse(txtS.Text);
 
-                // int.Parse rejects signs-with-spaces, decimals and values beyond int; large
-                // entries can overflow this sum without an exception, since the arithmetic is
-                // unchecked.
-                int totalSeconds = (hours * 3600) + (minutes * 60) + seconds;
+                // int.Parse rejects signs-with-spaces, decimals and values beyond int; a sum
+                // beyond int throws, since the arithmetic is checked.
+                int totalSeconds = checked((hours * 3600) + (minutes * 60) + seconds);
 
                 // Negative fields may cancel positive ones, so only the total is checked; a zero
                 // or negative total never reaches shutdown.

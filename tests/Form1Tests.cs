@@ -58,5 +58,31 @@ namespace timer.Tests
             ((Button)Find("guna2Button1")).PerformClick();
             Assert.True(form.IsDisposed);
         }
+
+        [Fact]
+        public void StartSchedulesShutdownInTotalSeconds()
+        {
+            Assert.Equal("Shutdown in 65 seconds.", Start("", "1", "5"));
+            Assert.True(PumpUntil(() => File.Exists(Pending) && File.ReadAllText(Pending).Trim() == "65"));
+        }
+
+        [Fact]
+        public void AbortCancelsTheScheduledShutdown()
+        {
+            Start("", "1", "5");
+            Assert.True(PumpUntil(() => File.Exists(Pending)));
+            ((Button)Find("btnAbort")).PerformClick();
+            Assert.Equal("Shutdown aborted.", Find("lblStatus").Text);
+            Assert.True(PumpUntil(() => !File.Exists(Pending)));
+        }
+
+        [Fact]
+        public void BadInputSchedulesNothing()
+        {
+            Assert.Equal("Please enter a valid time.", Start("", "", ""));
+            Assert.Equal("Invalid input.", Start("", "abc", ""));
+            Assert.Equal("Invalid input.", Start("1193047", "", ""));
+            Assert.False(File.Exists(Pending));
+        }
     }
 }
