@@ -28,14 +28,15 @@ namespace timer
                 int totalSeconds = checked((hours * 3600) + (minutes * 60) + seconds);
 
                 // Negative fields may cancel positive ones, so only the total is checked; a zero
-                // or negative total never reaches shutdown.
-                if (totalSeconds <= 0)
+                // or negative total, or one beyond shutdown's limit of 315360000 seconds (ten
+                // years), never reaches shutdown.
+                if (totalSeconds <= 0 || totalSeconds > 315360000)
                 {
                     lblStatus.Text = "Please enter a valid time.";
                     return;
                 }
 
-                Process.Start("cmd.exe", $"/C shutdown -s -t {totalSeconds}");
+                Process.Start("cmd.exe", $"/C shutdown -s -t {totalSeconds}")?.Dispose();
                 lblStatus.Text = $"Shutdown in {totalSeconds} seconds.";
             }
             catch
@@ -46,7 +47,7 @@ namespace timer
 
         private void btnAbort_Click(object sender, EventArgs e)
         {
-            Process.Start("cmd.exe", "/C shutdown -a");
+            Process.Start("cmd.exe", "/C shutdown -a")?.Dispose();
             lblStatus.Text = "Shutdown aborted.";
         }
 
