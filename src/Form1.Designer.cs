@@ -16,9 +16,9 @@ namespace timer
         private Timer FadeIn;
         private IContainer components;
         private Guna2Elipse guna2Elipse1;
-        private Guna2Panel guna2Panel1;
-        private Guna2Button guna2Button1;
-        private Label label1;
+        private Guna2Panel pnlTitle;
+        private Guna2Button btnClose;
+        private Label lblTitle;
         private Guna2DragControl guna2DragControl1;
 
         private void InitializeComponent()
@@ -33,11 +33,11 @@ namespace timer
             lblStatus = new Label();
             FadeIn = new Timer(components);
             guna2Elipse1 = new Guna2Elipse(components);
-            guna2Panel1 = new Guna2Panel();
-            guna2Button1 = new Guna2Button();
-            label1 = new Label();
+            pnlTitle = new Guna2Panel();
+            btnClose = new Guna2Button();
+            lblTitle = new Label();
             guna2DragControl1 = new Guna2DragControl(components);
-            guna2Panel1.SuspendLayout();
+            pnlTitle.SuspendLayout();
             SuspendLayout();
             // 
             // txtH
@@ -142,55 +142,55 @@ namespace timer
             guna2Elipse1.BorderRadius = 14;
             guna2Elipse1.TargetControl = this;
             // 
-            // guna2Panel1
+            // pnlTitle
             // 
-            guna2Panel1.BackColor = Color.FromArgb(240, 243, 250);
-            guna2Panel1.Controls.Add(label1);
-            guna2Panel1.Controls.Add(guna2Button1);
-            guna2Panel1.Location = new Point(-3, -8);
-            guna2Panel1.Name = "guna2Panel1";
-            guna2Panel1.Size = new Size(378, 32);
-            guna2Panel1.TabIndex = 6;
+            pnlTitle.BackColor = Color.FromArgb(240, 243, 250);
+            pnlTitle.Controls.Add(lblTitle);
+            pnlTitle.Controls.Add(btnClose);
+            pnlTitle.Location = new Point(-3, -8);
+            pnlTitle.Name = "pnlTitle";
+            pnlTitle.Size = new Size(378, 32);
+            pnlTitle.TabIndex = 6;
             // 
-            // guna2Button1
+            // btnClose
             // 
-            guna2Button1.BorderRadius = 3;
-            guna2Button1.DisabledState.BorderColor = Color.DarkGray;
-            guna2Button1.DisabledState.CustomBorderColor = Color.DarkGray;
-            guna2Button1.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
-            guna2Button1.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
-            guna2Button1.FillColor = Color.FromArgb(240, 243, 250);
-            guna2Button1.Font = new Font("Alata", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            guna2Button1.ForeColor = Color.DimGray;
-            guna2Button1.Image = (Image)resources.GetObject("guna2Button1.Image");
-            guna2Button1.Location = new Point(338, 8);
-            guna2Button1.Name = "guna2Button1";
-            guna2Button1.PressedColor = Color.FromArgb(225, 235, 245);
-            guna2Button1.Size = new Size(24, 24);
-            guna2Button1.TabIndex = 0;
-            guna2Button1.Click += guna2Button1_Click;
+            btnClose.BorderRadius = 3;
+            btnClose.DisabledState.BorderColor = Color.DarkGray;
+            btnClose.DisabledState.CustomBorderColor = Color.DarkGray;
+            btnClose.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            btnClose.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            btnClose.FillColor = Color.FromArgb(240, 243, 250);
+            btnClose.Font = new Font("Alata", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            btnClose.ForeColor = Color.DimGray;
+            btnClose.Image = (Image)resources.GetObject("btnClose.Image");
+            btnClose.Location = new Point(338, 8);
+            btnClose.Name = "btnClose";
+            btnClose.PressedColor = Color.FromArgb(225, 235, 245);
+            btnClose.Size = new Size(24, 24);
+            btnClose.TabIndex = 0;
+            btnClose.Click += guna2Button1_Click;
             // 
-            // label1
+            // lblTitle
             // 
-            label1.AutoSize = true;
-            label1.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
-            label1.Location = new Point(13, 7);
-            label1.Name = "label1";
-            label1.Size = new Size(170, 25);
-            label1.TabIndex = 7;
-            label1.Text = "Skylark's Timertool ";
+            lblTitle.AutoSize = true;
+            lblTitle.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
+            lblTitle.Location = new Point(13, 7);
+            lblTitle.Name = "lblTitle";
+            lblTitle.Size = new Size(170, 25);
+            lblTitle.TabIndex = 7;
+            lblTitle.Text = "Skylark's Timertool ";
             // 
             // guna2DragControl1
             // 
             guna2DragControl1.DockIndicatorTransparencyValue = 0.6D;
-            guna2DragControl1.TargetControl = guna2Panel1;
+            guna2DragControl1.TargetControl = pnlTitle;
             guna2DragControl1.TransparentWhileDrag = false;
             // 
             // Form1
             // 
             BackColor = Color.FromArgb(245, 248, 255);
             ClientSize = new Size(370, 175);
-            Controls.Add(guna2Panel1);
+            Controls.Add(pnlTitle);
             Controls.Add(txtH);
             Controls.Add(txtM);
             Controls.Add(txtS);
@@ -202,8 +202,8 @@ namespace timer
             Name = "Form1";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Heaven Timer";
-            guna2Panel1.ResumeLayout(false);
-            guna2Panel1.PerformLayout();
+            pnlTitle.ResumeLayout(false);
+            pnlTitle.PerformLayout();
             ResumeLayout(false);
         }
     }

@@ -55,7 +55,7 @@ namespace timer.Tests
         [Fact]
         public void CloseButtonClosesTheForm()
         {
-            ((Button)Find("guna2Button1")).PerformClick();
+            ((Button)Find("btnClose")).PerformClick();
             Assert.True(form.IsDisposed);
         }
 
