@@ -168,7 +168,7 @@ namespace timer
             btnClose.PressedColor = Color.FromArgb(225, 235, 245);
             btnClose.Size = new Size(24, 24);
             btnClose.TabIndex = 0;
-            btnClose.Click += guna2Button1_Click;
+            btnClose.Click += btnClose_Click;
             // 
             // lblTitle
             // 

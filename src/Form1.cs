@@ -59,7 +59,7 @@ namespace timer
                 FadeIn.Stop();
         }
 
-        private void guna2Button1_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
